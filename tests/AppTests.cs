@@ -1,0 +1,20 @@
+using Xunit;
+
+namespace SilverlightApplication15.Tests
+{
+    public class AppTests
+    {
+        [Fact]
+        public void StartedAppShowsTheTenCustomers()
+        {
+            var app = new App();
+            app.Run();
+
+            var lines = app.RootVisual.ToString().Split('\n');
+            Assert.Equal(11, lines.Length);
+            Assert.Equal("FullName.FirstName | FullName.LastName | Age", lines[0]);
+            Assert.Equal("Lena | Varro | 25", lines[1]);
+            Assert.Equal("Eleanor | Brandt | 33", lines[10]);
+        }
+    }
+}
