@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 namespace SilverlightApplication15.Tests
@@ -15,6 +17,19 @@ namespace SilverlightApplication15.Tests
             Assert.Equal("FullName.FirstName | FullName.LastName | Age", lines[0]);
             Assert.Equal("Lena | Varro | 25", lines[1]);
             Assert.Equal("Eleanor | Brandt | 33", lines[10]);
+        }
+
+        [Fact]
+        public void EscapedErrorIsReportedToThePage()
+        {
+            var page = new StringWriter();
+            Console.SetError(page);
+            var app = new App();
+            app.Startup += (sender, e) => throw new InvalidOperationException("bad \"age\"\r\nrow");
+            app.Run();
+
+            Assert.StartsWith("throw new Error(\"Unhandled Error in Silverlight Application bad 'age'\\nrow", page.ToString());
+            Assert.EndsWith("\");" + Environment.NewLine, page.ToString());
         }
     }
 }

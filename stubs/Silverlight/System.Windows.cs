@@ -29,7 +29,17 @@ namespace System.Windows
         // The plug-in's part: it starts the application, shows RootVisual, and ends it when the page closes.
         public void Run()
         {
-            Startup?.Invoke(this, new StartupEventArgs());
+            try
+            {
+                Startup?.Invoke(this, new StartupEventArgs());
+            }
+            catch (Exception exception)
+            {
+                var args = new ApplicationUnhandledExceptionEventArgs { ExceptionObject = exception };
+                UnhandledException?.Invoke(this, args);
+                if (!args.Handled)
+                    throw;
+            }
             Exit?.Invoke(this, EventArgs.Empty);
         }
     }
