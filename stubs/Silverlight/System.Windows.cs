@@ -26,7 +26,7 @@ namespace System.Windows
 
         public UIElement RootVisual { get; set; }
 
-        // The plug-in's part: it starts the application, shows RootVisual, and ends it when the page closes.
+        // The plug-in's part: it starts the application, hands on an error that escapes Startup, and ends it; the host shows RootVisual.
         public void Run()
         {
             try
