@@ -26,7 +26,7 @@ namespace SilverlightApplication15
         private void AddColumnsForCustomer()
         {
             //for getting the FullName property from the Customer object
-            ((GridViewDataControl)this.RadGridView1).AutoGenerateColumns = false;
+            this.RadGridView1.AutoGenerateColumns = false;
             GridViewDataColumn firstNameColumn = new GridViewDataColumn();
             firstNameColumn.DataType = typeof(string);
             firstNameColumn.UniqueName = "FirstName";
@@ -45,9 +45,9 @@ namespace SilverlightApplication15
             ageColumn.Header = "Age";
 
             //add the columns to the grid
-            ((GridViewDataControl)this.RadGridView1).Columns.Add(firstNameColumn);
-            ((GridViewDataControl)this.RadGridView1).Columns.Add(lastNameColumn);
-            ((GridViewDataControl)this.RadGridView1).Columns.Add(ageColumn);
+            this.RadGridView1.Columns.Add(firstNameColumn);
+            this.RadGridView1.Columns.Add(lastNameColumn);
+            this.RadGridView1.Columns.Add(ageColumn);
 
         }
 
